@@ -15,16 +15,16 @@ namespace System.Runtime.CompilerServices
         /// One byte covers every component of the type; wrapping it in a one-element array gives
         /// readers a single shape for NullableFlags.
         /// </summary>
-        public NullableAttribute(byte a)
+        public NullableAttribute(byte value)
         {
-            NullableFlags = new byte[1] { a };
+            NullableFlags = new byte[1] { value };
         }
         /// <summary>
         /// Holds one flag per component, stored as given.
         /// </summary>
-        public NullableAttribute(byte[] a)
+        public NullableAttribute(byte[] value)
         {
-            NullableFlags = a;
+            NullableFlags = value;
         }
     }
 }
