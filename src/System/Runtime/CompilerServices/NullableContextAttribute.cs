@@ -15,9 +15,9 @@ namespace System.Runtime.CompilerServices
         /// </summary>
         public readonly byte Flag;
 
-        public NullableContextAttribute(byte a)
+        public NullableContextAttribute(byte value)
         {
-            Flag = a;
+            Flag = value;
         }
     }
 }
