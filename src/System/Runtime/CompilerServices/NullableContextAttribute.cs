@@ -1,7 +1,7 @@
 namespace System.Runtime.CompilerServices
 {
     /// <summary>
-    /// Specifies a specify <see cref="NullableAttribute"/> for types and members without one.
+    /// Specifies a default <see cref="NullableAttribute"/> for types and members without one.
     /// </summary>
     /// <remarks>
     /// This type provides an API for the compiler, and should not be used by code being compiled.
